@@ -19,12 +19,12 @@ public class dragIt : MonoBehaviour
     void OnMouseDrag()
     {
         // Reuses the depth from mouse down, so the object moves in a plane parallel to the screen.
-        Vector3 mouseInWorldSpace = new Vector3(
+        Vector3 mouseInScreenSpace = new Vector3(
             Input.mousePosition.x,
             Input.mousePosition.y,
             screenSpace.z);
 
-        Vector3 objectPos = Camera.main.ScreenToWorldPoint(mouseInWorldSpace) + offset;
+        Vector3 objectPos = Camera.main.ScreenToWorldPoint(mouseInScreenSpace) + offset;
         transform.position = objectPos;
     }
 }
