@@ -24,7 +24,6 @@ public class dragIt : MonoBehaviour
             Input.mousePosition.y,
             screenSpace.z);
 
-        Vector3 objectPos = Camera.main.ScreenToWorldPoint(mouseInScreenSpace) + offset;
-        transform.position = objectPos;
+        transform.position = Camera.main.ScreenToWorldPoint(mouseInScreenSpace) + offset;
     }
 }
